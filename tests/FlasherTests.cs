@@ -39,7 +39,7 @@ public class FlasherTests : IDisposable
     [Fact]
     public void StartListsTheAttachedPhone()
     {
-        RunMain(form => Assert.Contains(serial + "\tfastboot", Get<RichTextBox>(form, "RichTextBox1").Text));
+        RunMain(form => Assert.Contains(serial + "\tfastboot", Log(form)));
     }
 
     [Fact]
@@ -48,7 +48,7 @@ public class FlasherTests : IDisposable
         Directory.Delete(phone);
         RunMain(form =>
         {
-            Assert.Contains(NoDevice, Get<RichTextBox>(form, "RichTextBox1").Text);
+            Assert.Contains(NoDevice, Log(form));
             Assert.All(DeviceButtons, name => Assert.False(Get<Button>(form, name).Enabled));
             Assert.True(Get<Button>(form, "Button1").Enabled);
         });
@@ -106,7 +106,7 @@ public class FlasherTests : IDisposable
             Assert.Equal(image, Get<TextBox>(form, "TextBox7").Text);
             Assert.True(Get<CheckBox>(form, "CheckBox1").Checked);
 
-            // data asks first, and No leaves its field empty
+            // data then asks whether to wipe it, and No leaves its field empty
             Pick(form, "Button6", image, dialog => Click(dialog, "No"));
             Assert.Equal("", Get<TextBox>(form, "TextBox2").Text);
             Assert.False(Get<CheckBox>(form, "CheckBox5").Checked);
