@@ -203,7 +203,7 @@ namespace Nokia_X_Flasher
                 p.Start();
                 StreamReader get_output = p.StandardOutput;
                 p.WaitForExit();
-                RichTextBox1.Text = RichTextBox1.Text + "Flashing system done\r\n";
+                RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Flashing system done\r\n" : "Flashing system failed\r\n" + p.StandardError.ReadToEnd());
                 get_output.Close();
                 p.Close();
             }
@@ -219,7 +219,7 @@ namespace Nokia_X_Flasher
                 p.Start();
                 StreamReader get_output = p.StandardOutput;
                 p.WaitForExit();
-                RichTextBox1.Text = RichTextBox1.Text + "Flashing boot done\r\n";
+                RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Flashing boot done\r\n" : "Flashing boot failed\r\n" + p.StandardError.ReadToEnd());
                 get_output.Close();
                 p.Close();
             }
@@ -235,7 +235,7 @@ namespace Nokia_X_Flasher
                 p.Start();
                 StreamReader get_output = p.StandardOutput;
                 p.WaitForExit();
-                RichTextBox1.Text = RichTextBox1.Text + "Flashing recovery done\r\n";
+                RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Flashing recovery done\r\n" : "Flashing recovery failed\r\n" + p.StandardError.ReadToEnd());
                 get_output.Close();
                 p.Close();
             }
@@ -251,7 +251,7 @@ namespace Nokia_X_Flasher
                 p.Start();
                 StreamReader get_output = p.StandardOutput;
                 p.WaitForExit();
-                RichTextBox1.Text = RichTextBox1.Text + "Flashing vendor done\r\n";
+                RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Flashing vendor done\r\n" : "Flashing vendor failed\r\n" + p.StandardError.ReadToEnd());
                 get_output.Close();
                 p.Close();
             }
@@ -267,7 +267,7 @@ namespace Nokia_X_Flasher
                 p.Start();
                 StreamReader get_output = p.StandardOutput;
                 p.WaitForExit();
-                RichTextBox1.Text = RichTextBox1.Text + "Flashing data done\r\n";
+                RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Flashing data done\r\n" : "Flashing data failed\r\n" + p.StandardError.ReadToEnd());
                 get_output.Close();
                 p.Close();
             }
@@ -283,7 +283,7 @@ namespace Nokia_X_Flasher
                 p.Start();
                 StreamReader get_output = p.StandardOutput;
                 p.WaitForExit();
-                RichTextBox1.Text = RichTextBox1.Text + "Flashing cache done\r\n";
+                RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Flashing cache done\r\n" : "Flashing cache failed\r\n" + p.StandardError.ReadToEnd());
                 get_output.Close();
                 p.Close();
             }
@@ -299,7 +299,7 @@ namespace Nokia_X_Flasher
                 p.Start();
                 StreamReader get_output = p.StandardOutput;
                 p.WaitForExit();
-                RichTextBox1.Text = RichTextBox1.Text + "Flashing preload done\r\n";
+                RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Flashing preload done\r\n" : "Flashing preload failed\r\n" + p.StandardError.ReadToEnd());
                 get_output.Close();
                 p.Close();
             }
@@ -389,7 +389,8 @@ namespace Nokia_X_Flasher
             p.Start();
             StreamReader get_output = p.StandardOutput;
             string output = get_output.ReadToEnd();
-            RichTextBox1.Text = RichTextBox1.Text + "Device rebooted\r\n";
+            p.WaitForExit();
+            RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Device rebooted\r\n" : "Device not rebooted\r\n" + p.StandardError.ReadToEnd());
             get_output.Close();
             p.Close();
         }
@@ -406,7 +407,8 @@ namespace Nokia_X_Flasher
             p.Start();
             StreamReader get_output = p.StandardOutput;
             string output = get_output.ReadToEnd();
-            RichTextBox1.Text = RichTextBox1.Text + "Device rebooted\r\n";
+            p.WaitForExit();
+            RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Device rebooted\r\n" : "Device not rebooted\r\n" + p.StandardError.ReadToEnd());
             get_output.Close();
             p.Close();
         }

@@ -79,6 +79,8 @@ public class FlasherTests : IDisposable
         {
             Click(form, "Button2");
             Assert.EndsWith("Device rebooted\r\n", Log(form));
+            Click(form, "Button2");
+            Assert.EndsWith("Device not rebooted\r\n< waiting for device >\n", Log(form));
             Click(form, "Button1");
             Assert.EndsWith(NoDevice + "\r\n", Log(form));
         }
@@ -93,6 +95,10 @@ public class FlasherTests : IDisposable
             Assert.EndsWith("Device rebooted\r\n", Log(form));
             Click(form, "Button1");
             Assert.EndsWith(serial + "\tfastboot\n\r\n", Log(form));
+
+            Directory.Delete(phone, true);
+            Click(form, "Button3");
+            Assert.EndsWith("Device not rebooted\r\n< waiting for device >\n", Log(form));
         }
     }
 
@@ -134,6 +140,11 @@ public class FlasherTests : IDisposable
             Assert.False(File.Exists(Path.Combine(phone, "cache.img")));
             Assert.False(Get<CheckBox>(form, "CheckBox4").Checked);
             Assert.EndsWith("Flash process stared.\r\nFlashing system done\r\nFlashing boot done\r\n", Log(form));
+
+            // a phone that is gone fails each flash, and the log says so
+            Directory.Delete(phone, true);
+            Click(form, "Button9");
+            Assert.EndsWith("Flashing system failed\r\n< waiting for device >\nFlashing boot failed\r\n< waiting for device >\n", Log(form));
         }
     }
 
