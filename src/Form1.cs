@@ -79,7 +79,6 @@ namespace Nokia_X_Flasher
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // если выбрали картинку
-                var fi = new FileInfo(OpenFileDialog1.FileName);
                 // выводим путь к ней
                 TextBox7.Text = OpenFileDialog1.FileName;
                 // устанавливаем отчетку
@@ -91,7 +90,6 @@ namespace Nokia_X_Flasher
         {
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                var fi = new FileInfo(OpenFileDialog1.FileName);
                 TextBox6.Text = OpenFileDialog1.FileName;
                 CheckBox2.Checked = true;
             }
@@ -101,7 +99,6 @@ namespace Nokia_X_Flasher
         {
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                var fi = new FileInfo(OpenFileDialog1.FileName);
                 TextBox5.Text = OpenFileDialog1.FileName;
                 CheckBox3.Checked = true;
             }
@@ -111,7 +108,6 @@ namespace Nokia_X_Flasher
         {
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                var fi = new FileInfo(OpenFileDialog1.FileName);
                 TextBox3.Text = OpenFileDialog1.FileName;
                 CheckBox6.Checked = true;
             }
@@ -121,7 +117,6 @@ namespace Nokia_X_Flasher
         {
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                var fi = new FileInfo(OpenFileDialog1.FileName);
                 TextBox2.Text = OpenFileDialog1.FileName;
                 MsgBoxResult Response = Microsoft.VisualBasic.Interaction.MsgBox("Are you sure? Your data will be wiped if you flash this partition.", MsgBoxStyle.YesNo);
                 if (Response == MsgBoxResult.Yes)
@@ -140,7 +135,6 @@ namespace Nokia_X_Flasher
         {
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                var fi = new FileInfo(OpenFileDialog1.FileName);
                 TextBox1.Text = OpenFileDialog1.FileName;
                 CheckBox4.Checked = true;
             }
@@ -150,7 +144,6 @@ namespace Nokia_X_Flasher
         {
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                var fi = new FileInfo(OpenFileDialog1.FileName);
                 TextBox4.Text = OpenFileDialog1.FileName;
                 CheckBox7.Checked = true;
             }
@@ -388,7 +381,7 @@ namespace Nokia_X_Flasher
             p.StartInfo = startinf;
             p.Start();
             StreamReader get_output = p.StandardOutput;
-            string output = get_output.ReadToEnd();
+            get_output.ReadToEnd();
             p.WaitForExit();
             RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Device rebooted\r\n" : "Device not rebooted\r\n" + p.StandardError.ReadToEnd());
             get_output.Close();
@@ -406,7 +399,7 @@ namespace Nokia_X_Flasher
             p.StartInfo = startinf;
             p.Start();
             StreamReader get_output = p.StandardOutput;
-            string output = get_output.ReadToEnd();
+            get_output.ReadToEnd();
             p.WaitForExit();
             RichTextBox1.Text = RichTextBox1.Text + (p.ExitCode == 0 ? "Device rebooted\r\n" : "Device not rebooted\r\n" + p.StandardError.ReadToEnd());
             get_output.Close();
