@@ -16,7 +16,6 @@ namespace Nokia_X_Flasher
             Load += new EventHandler(Form1_Load);
             InitializeComponent();
         }
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining | System.Runtime.CompilerServices.MethodImplOptions.NoOptimization)]
         private void Form1_Load(object sender, System.EventArgs e)
         {
             if (My.MyProject.Computer.FileSystem.FileExists("fastboot.exe"))
@@ -24,7 +23,7 @@ namespace Nokia_X_Flasher
             }
             else
             {
-                Interaction.MsgBox("Some file is not found or corrupted! Please reinstall software!", Microsoft.VisualBasic.MsgBoxStyle.Critical);
+                Interaction.MsgBox("Some file is not found or corrupted! Please reinstall software!", MsgBoxStyle.Critical);
                 ProjectData.EndApp();
             }
             var startinf = new ProcessStartInfo("fastboot.exe", "-i 0x0421 devices");
@@ -43,7 +42,7 @@ namespace Nokia_X_Flasher
             // ждем конца процесса
             p.WaitForExit();
             // если нет устройств
-            if ((output ?? "") == (""))
+            if (output == "")
             {
                 // то выводим это
                 RichTextBox1.Text = RichTextBox1.Text + "No device detected, make sure it is in fastboot mode (power + volume down)\r\n";
@@ -118,7 +117,7 @@ namespace Nokia_X_Flasher
             if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 TextBox2.Text = OpenFileDialog1.FileName;
-                MsgBoxResult Response = Microsoft.VisualBasic.Interaction.MsgBox("Are you sure? Your data will be wiped if you flash this partition.", MsgBoxStyle.YesNo);
+                MsgBoxResult Response = Interaction.MsgBox("Are you sure? Your data will be wiped if you flash this partition.", MsgBoxStyle.YesNo);
                 if (Response == MsgBoxResult.Yes)
                 {
                     CheckBox5.Checked = true;
@@ -336,7 +335,7 @@ namespace Nokia_X_Flasher
             StreamReader get_output = p.StandardOutput;
             string output = get_output.ReadToEnd();
             p.WaitForExit();
-            if ((output ?? "") == (""))
+            if (output == "")
             {
                 RichTextBox1.Text = RichTextBox1.Text + "No device detected, make sure it is in fastboot mode (power + volume down)\r\n";
                 Button2.Enabled = false;
